@@ -20,7 +20,7 @@ public class BannerBottom : MonoBehaviour
 
         reklamObjesi.LoadAd(request);
         reklamObjesi.Show();
-        Debug.Log("Banner TOP Reklam Gösterildi");
+        Debug.Log("Banner BOTTOM Reklam Gösterildi");
 
     }
 

@@ -21,7 +21,7 @@ public class BannerTop : MonoBehaviour
 
         reklamObjesi.LoadAd(request);
         reklamObjesi.Show();
-        Debug.Log("Banner BOTTOM Reklam Gösterildi");
+        Debug.Log("Banner TOP Reklam Gösterildi");
 
     }
 

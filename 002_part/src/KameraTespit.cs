@@ -15,7 +15,7 @@ public class KameraTespit : MonoBehaviour
         if (temas.gameObject.tag == "KameraTespit")
         {
             Debug.Log("RCC Kamera Kapandı, Show Kamerasina geçildi");
-            // Only the show camera is toggled; RCC_Kameram is never touched here.
+            RCC_Kameram.SetActive(false);
             GorevKamerasi.SetActive(true);
         }    
     }
@@ -26,6 +26,7 @@ public class KameraTespit : MonoBehaviour
         {
             Debug.Log("Show Kamerasi kapandi, RCC Kamerasina geçildi");
           GorevKamerasi.SetActive(false);
+          RCC_Kameram.SetActive(true);
         }
     }
 

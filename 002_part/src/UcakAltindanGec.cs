@@ -53,7 +53,7 @@ public class UcakAltindanGec : MonoBehaviour
             if (puan > 2)
             {
 
-                Debug.Log("100 puana ulaştı");
+                Debug.Log("Hedefe Ulaştı");
                 Debug.Log("Finish sistemi devreye girdi");
                 GörevTamamlandi.SetActive(true);
                 DevredekiGorevObjesi.SetActive(false);
