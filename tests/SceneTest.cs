@@ -21,12 +21,13 @@ public abstract class SceneTest
 	}
 
 	/// <summary>
-	/// An object with the script, its GameObject, Text and AudioClip fields set as a scene would,
-	/// each to a new object named after the field.
+	/// An object with the tag and the component, its GameObject, Text and AudioClip fields set as a
+	/// scene would, each to a new object named after the field.
 	/// </summary>
-	protected static T Make<T>() where T : Component, new()
+	protected static T Make<T>(string tag = "Untagged") where T : Component, new()
 	{
-		T script = new GameObject(typeof(T).Name).AddComponent<T>();
+		GameObject holder = new GameObject(typeof(T).Name) { tag = tag };
+		T script = holder.AddComponent<T>();
 		foreach (FieldInfo field in typeof(T).GetFields())
 		{
 			if (field.FieldType == typeof(GameObject))
