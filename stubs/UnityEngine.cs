@@ -324,7 +324,7 @@ namespace UnityEngine
 
 		public Vector3 position { get; set; }
 		public Quaternion rotation { get; set; } = Quaternion.identity;
-		public Transform parent { get; private set; }
+		internal Transform parent { get; private set; }
 
 		public Vector3 eulerAngles
 		{
@@ -383,7 +383,7 @@ namespace UnityEngine
 		public float farClipPlane { get; set; } = 1000;
 	}
 
-	public class Material : Object
+	public class Material
 	{
 		public Color color { get; set; }
 	}

@@ -67,12 +67,12 @@ namespace UnityEngine
 
 	public struct Quaternion
 	{
-		public float x;
-		public float y;
-		public float z;
-		public float w;
+		readonly float x;
+		readonly float y;
+		readonly float z;
+		readonly float w;
 
-		public Quaternion(float x, float y, float z, float w)
+		Quaternion(float x, float y, float z, float w)
 		{
 			this.x = x;
 			this.y = y;
@@ -205,10 +205,10 @@ namespace UnityEngine
 
 	public struct Color
 	{
-		public float r;
-		public float g;
-		public float b;
-		public float a;
+		readonly float r;
+		readonly float g;
+		readonly float b;
+		readonly float a;
 
 		public Color(float r, float g, float b, float a)
 		{
@@ -233,10 +233,10 @@ namespace UnityEngine
 
 	public struct Color32
 	{
-		public byte r;
-		public byte g;
-		public byte b;
-		public byte a;
+		internal readonly byte r;
+		internal readonly byte g;
+		internal readonly byte b;
+		internal readonly byte a;
 
 		public Color32(byte r, byte g, byte b, byte a)
 		{
