@@ -1,7 +1,8 @@
 // Stand-in for the mobile ad service's plug-in (GoogleMobileAds.Api), which is not rebuilt: no
 // network and no ad server. Loading records the request; showing writes one line of what would be
-// shown; an ad that was not loaded does not show; a shown rewarded video hands a Reward to its
-// listeners.
+// shown; an ad that was not loaded does not show; an interstitial shows once and its viewer closes
+// it at once; a shown rewarded video hands a Reward to its listeners. Destroying writes a line
+// where the native ad view would be released.
 using System;
 
 namespace GoogleMobileAds.Api
@@ -75,6 +76,11 @@ namespace GoogleMobileAds.Api
 		{
 			Console.WriteLine("[ads] banner " + adUnitId + " hidden from the " + position);
 		}
+
+		public void Destroy()
+		{
+			Console.WriteLine("[ads] banner " + adUnitId + " destroyed at the " + position);
+		}
 	}
 
 	public class InterstitialAd
@@ -87,17 +93,32 @@ namespace GoogleMobileAds.Api
 			this.adUnitId = adUnitId;
 		}
 
+		public event EventHandler<EventArgs> OnAdClosed;
+
 		public void LoadAd(AdRequest request)
 		{
 			this.request = request;
 		}
 
+		public bool IsLoaded()
+		{
+			return request != null;
+		}
+
+		/// <summary>The loaded ad is used up by showing it.</summary>
 		public void Show()
 		{
 			if (request != null)
 			{
+				request = null;
 				Console.WriteLine("[ads] interstitial " + adUnitId + " shown full-screen");
+				OnAdClosed?.Invoke(this, EventArgs.Empty);
 			}
+		}
+
+		public void Destroy()
+		{
+			Console.WriteLine("[ads] interstitial " + adUnitId + " destroyed");
 		}
 	}
 

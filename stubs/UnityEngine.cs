@@ -33,14 +33,19 @@ namespace UnityEngine
 		}
 
 		/// <summary>
-		/// One frame of the given seconds: a pending scene switch drops the open scene first, then
-		/// Awake, Start, Update, coroutines and LateUpdate run in creation order.
+		/// One frame of the given seconds: a pending scene switch drops the open scene first, with
+		/// OnDestroy to each behaviour that woke, then Awake, Start, Update, coroutines and
+		/// LateUpdate run in creation order.
 		/// </summary>
 		public static void Step(float seconds)
 		{
 			frame++;
 			if (sceneSwitch)
 			{
+				foreach (GameObject go in scene.ToArray())
+				{
+					Ending(go);
+				}
 				DropScene();
 				sceneSwitch = false;
 				if (asyncLoad != null)
@@ -96,6 +101,15 @@ namespace UnityEngine
 						yield return b;
 					}
 				}
+			}
+		}
+
+		/// <summary>OnDestroy reaches each behaviour of the object that has woken.</summary>
+		internal static void Ending(GameObject go)
+		{
+			foreach (MonoBehaviour b in go.components.OfType<MonoBehaviour>().Where(b => b.awoken && !b.destroyed))
+			{
+				b.Call("OnDestroy");
 			}
 		}
 
@@ -168,12 +182,15 @@ namespace UnityEngine
 		public string name { get; set; }
 		internal bool destroyed;
 
-		/// <summary>A destroyed object leaves the scene at once and gets no more messages.</summary>
+		/// <summary>
+		/// A destroyed object gets OnDestroy, then leaves the scene at once and gets no more messages.
+		/// </summary>
 		public static void Destroy(Object obj)
 		{
 			obj.destroyed = true;
 			if (obj is GameObject go)
 			{
+				PlayerLoop.Ending(go);
 				PlayerLoop.scene.Remove(go);
 				foreach (Transform child in go.transform.children.ToArray())
 				{
