@@ -615,12 +615,16 @@ public class JobTests : SceneTest
 		PlayerLoop.Step(0.1f);
 		top.BannerKaldirTop();
 		bottom.BannerKaldirBottom();
+		Application.LoadLevel("AnaMenu");
+		PlayerLoop.Step(0.1f);
 		Assert.Equal(new[]
 		{
 			"[ads] SmartBanner banner ca-app-pub-XXXXXXXXXXXXXXXXXXXX shown at the Top", "Banner TOP Reklam Gösterildi",
 			"[ads] SmartBanner banner ca-app-pub-XXXXXXXXXXXXXXXXXXXX shown at the Bottom", "Banner BOTTOM Reklam Gösterildi",
 			"[ads] banner ca-app-pub-XXXXXXXXXXXXXXXXXXXX hidden from the Top",
 			"[ads] banner ca-app-pub-XXXXXXXXXXXXXXXXXXXX hidden from the Bottom",
+			"[ads] banner ca-app-pub-XXXXXXXXXXXXXXXXXXXX destroyed at the Top",
+			"[ads] banner ca-app-pub-XXXXXXXXXXXXXXXXXXXX destroyed at the Bottom",
 		}, output.ToString().Replace("\r", "").TrimEnd().Split('\n'));
 	}
 

@@ -30,4 +30,10 @@ public class BannerBottom : MonoBehaviour
         reklamObjesi.Hide();
     }
 
+    // Leaving or reloading the scene releases the native banner view, so views do not pile up.
+    void OnDestroy()
+    {
+        reklamObjesi.Destroy();
+    }
+
 }

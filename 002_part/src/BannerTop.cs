@@ -30,6 +30,12 @@ public class BannerTop : MonoBehaviour
         // Only hides the banner; reklamObjesi stays loaded and can be shown again with Show.
         reklamObjesi.Hide();
     }
+
+    // Leaving or reloading the scene releases the native banner view, so views do not pile up.
+    void OnDestroy()
+    {
+        reklamObjesi.Destroy();
+    }
     // Update is called once per frame
     void Update()
     {
