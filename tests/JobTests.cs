@@ -636,6 +636,9 @@ public class JobTests : SceneTest
 		Assert.DoesNotContain("[ads]", output.ToString());
 		ad.ReklamGoster();
 		Assert.Contains("[ads] interstitial ca-app-pub-XXXXXXXXXXXXXXXXXXXX shown full-screen", output.ToString());
+		ad.ReklamGoster();
+		Assert.Equal(2, Regex.Matches(output.ToString(), @"\[ads\] interstitial .* shown").Count);
+		Assert.Equal(2, Regex.Matches(output.ToString(), "Tam Ekran Reklam Gösterildi").Count);
 	}
 
 	[Fact]
