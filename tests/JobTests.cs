@@ -651,7 +651,13 @@ public class JobTests : SceneTest
 		buttons.GarajReklam();
 		Assert.False(buttons.Loading.activeSelf);
 		Assert.Equal(2, Regex.Matches(output.ToString(), @"\[ads\] interstitial .* shown").Count);
+		Assert.Equal(2, Regex.Matches(output.ToString(), @"\[ads\] interstitial .* destroyed").Count);
 		buttons.OdulluVideoGoster();
 		Assert.Contains("[ads] rewarded video ca-app-pub-XXXXXXXXXXXXXXXXXXXX shown full-screen\nÖdül Verildi\n", output.ToString().Replace("\r", ""));
+		Application.LoadLevel("AnaMenu");
+		PlayerLoop.Step(0.1f);
+		Make<ReklamGostermeButons>();
+		PlayerLoop.Step(0.1f);
+		Assert.Contains("[ads] banner ca-app-pub-XXXXXXXXXXXXXXXXXXXX destroyed at the Bottom", output.ToString());
 	}
 }

@@ -10,16 +10,27 @@ public class ReklamScript : MonoBehaviour
     // REKLAM DEGERLERI GOOGLE - SETTING - ADWM - REKLAMLAR
     const string reklamID = "ca-app-pub-XXXXXXXXXXXXXXXXXXXX";
 
+    static BannerView bannerObjesi;
+
+    /// <summary>
+    /// The banner of the call before, from a scene left or loaded again, is released first, so
+    /// banner views do not pile up.
+    /// </summary>
     public static void BannerGoster()
     {
-        BannerView reklamObjesi = new BannerView(reklamID, AdSize.SmartBanner, AdPosition.Bottom);
-        reklamObjesi.LoadAd(new AdRequest.Builder().Build());
-        reklamObjesi.Show();
+        if (bannerObjesi != null)
+        {
+            bannerObjesi.Destroy();
+        }
+        bannerObjesi = new BannerView(reklamID, AdSize.SmartBanner, AdPosition.Bottom);
+        bannerObjesi.LoadAd(new AdRequest.Builder().Build());
+        bannerObjesi.Show();
     }
 
     public static void InsterstitialGoster()
     {
         InterstitialAd reklamObjesi = new InterstitialAd(reklamID);
+        reklamObjesi.OnAdClosed += (gonderen, e) => reklamObjesi.Destroy();
         reklamObjesi.LoadAd(new AdRequest.Builder().Build());
         reklamObjesi.Show();
     }
