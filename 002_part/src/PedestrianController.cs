@@ -51,8 +51,8 @@ public class PedestrianController : MonoBehaviour
     {
         Quaternion lookDirection = Quaternion.LookRotation(newDirection - transform.position);
 
-        // Blend factor is speed * deltaTime. Speed 5 at 60 fps turns about 8% of the remaining
-        // angle per frame.
-        transform.rotation = Quaternion.Slerp(transform.rotation, lookDirection, speed * Time.deltaTime);
+        // Blend factor is lookingSpeed * deltaTime. lookingSpeed 5 at 60 fps turns about 8% of the
+        // remaining angle per frame.
+        transform.rotation = Quaternion.Slerp(transform.rotation, lookDirection, lookingSpeed * Time.deltaTime);
     }
 }
