@@ -52,7 +52,7 @@ public class GorevScripti : MonoBehaviour
     private void Update()
     {
         //Ingamede görevlerde görünen görev sayacı
-        GorevSuresi.text = string.Empty + timer;
+        GorevSuresi.text = timer.ToString();
         // The shown value is from before this frame's subtraction, so the label lags the real
         // timer by one frame.
         timer -= Time.deltaTime;
