@@ -47,9 +47,9 @@ public class PedestrianController : MonoBehaviour
 
     }
 
-    void SmoothLook(Vector3 newDirection)
+    void SmoothLook(Vector3 targetPosition)
     {
-        Quaternion lookDirection = Quaternion.LookRotation(newDirection - transform.position);
+        Quaternion lookDirection = Quaternion.LookRotation(targetPosition - transform.position);
 
         // Blend factor is lookingSpeed * deltaTime. lookingSpeed 5 at 60 fps turns about 8% of the
         // remaining angle per frame.
